@@ -1,0 +1,12 @@
+// Stand-in for the ad networks: it shows no ad.
+using System;
+
+public class AdsManager{
+	public static AdsManager Instance = new();
+	public void showHeyzapUnity(){
+		Console.WriteLine("Ad: Heyzap");
+	}
+	public void showUnityAdmob(){
+		Console.WriteLine("Ad: AdMob");
+	}
+}
