@@ -1,5 +1,4 @@
 // The start: does the host's part.
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -22,7 +21,7 @@ public static class MainMenuScene{
 		return screen;
 	}
 	public static void Frame(DefaultMainMenuScreen screen, string line){
-		Input.keyReleased = Enum.IsDefined(typeof(KeyCode), line) ? Enum.Parse<KeyCode>(line) : 0;
+		Enum.TryParse(line, out Input.keyReleased);
 		if(Array.IndexOf(new[]{ "PlayPanelTurnOn", "PlayPanelTurnOff", "ExitDialogueShow", "ExitDialogueCancel", "rate" }, line) >= 0) screen.GetType().GetMethod(line).Invoke(screen, null);
 		screen.Update();
 		screen.DoFixedUpdate();

@@ -1,6 +1,4 @@
 // Stand-in for the ad networks: it shows no ad.
-using System;
-
 public class AdsManager{
 	public static AdsManager Instance = new();
 	public void showHeyzapUnity(){

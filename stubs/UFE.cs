@@ -1,6 +1,4 @@
 // Stand-in for the fighting engine that hosts the screens.
-using System;
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -39,10 +37,11 @@ public static class UFEScreenExtensions{
 	}
 	public static void HighlightOption(UFEScreen screen, Selectable option, AudioClip sound){
 		Console.WriteLine("Highlight: " + option.name);
+		if(sound != null) UFE.PlaySound(sound);
 	}
 	public static void DefaultNavigationSystem(UFEScreen screen, AudioClip selectSound, AudioClip moveCursorSound, Action cancelAction, AudioClip cancelSound){
 		if(Input.GetKeyUp(KeyCode.UpArrow) || Input.GetKeyUp(KeyCode.DownArrow)) UFE.PlaySound(moveCursorSound);
 		if(Input.GetKeyUp(KeyCode.Return)) UFE.PlaySound(selectSound);
-		if(Input.GetKeyUp(KeyCode.Escape)) UFE.PlaySound(cancelSound);
+		if(Input.GetKeyUp(KeyCode.Escape)){ UFE.PlaySound(cancelSound); cancelAction?.Invoke(); }
 	}
 }

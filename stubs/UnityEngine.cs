@@ -1,7 +1,4 @@
 // Stand-in for the Unity engine: only what the screen calls.
-using System;
-using System.Collections.Generic;
-
 namespace UnityEngine {
 	public class AddComponentMenu: Attribute{
 		public AddComponentMenu(string menuName){}
@@ -12,7 +9,9 @@ namespace UnityEngine {
 	public class MonoBehaviour: Object{}
 	public class AudioClip: Object{}
 	public class GameObject: Object{
+		public bool activeSelf;
 		public void SetActive(bool value){
+			activeSelf = value;
 			Console.WriteLine(name + (value ? " shown" : " hidden"));
 		}
 	}
