@@ -36,7 +36,7 @@ public class DefaultMainMenuScreen: MainMenuScreen{
 	public override void OnShow(){
 		base.OnShow();
 		
-		UFEScreenExtensions.HighlightOption((UFEScreen) this, UFEScreenExtensions.FindFirstSelectable(this), null);
+		UFEScreenExtensions.HighlightOption(this, UFEScreenExtensions.FindFirstSelectable(this), null);
 		if(music != null){
 			UFE.DelayLocalAction(()=>{
 				UFE.PlayMusic(music);
